@@ -12,9 +12,7 @@ namespace TxtSorter.Tests
 {
     public class Form1Tests
     {
-        /// <summary>
-        /// Pumps the calling thread's messages, so that the worker's Invoke calls can run, until done.
-        /// </summary>
+        // Pumps this thread's messages, so that a worker's Invoke calls can run, until done.
         internal static void PumpUntil(Func<bool> done)
         {
             Stopwatch watch = Stopwatch.StartNew();
