@@ -12,6 +12,13 @@ namespace TxtSorter.Tests
 {
     public class Form1Tests
     {
+        public Form1Tests()
+        {
+            // Otherwise the first form installs a WindowsFormsSynchronizationContext on xunit's
+            // thread, and xunit's continuations wait for messages that nobody pumps.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+        }
+
         // Pumps this thread's messages, so that a worker's Invoke calls can run, until done.
         internal static void PumpUntil(Func<bool> done)
         {

@@ -22,6 +22,7 @@ namespace TxtSorter.Tests
 
         public UIDelegateTests()
         {
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             statusStrip.Items.Add(statusLabel);
             form.Controls.AddRange(new Control[] { label, textBox, button, panel, pictureBox, pictureBoxUrl, progressBar, statusStrip });
             form.Show();
