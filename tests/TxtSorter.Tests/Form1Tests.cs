@@ -14,8 +14,7 @@ namespace TxtSorter.Tests
     {
         public Form1Tests()
         {
-            // Otherwise the first form installs a WindowsFormsSynchronizationContext on xunit's
-            // thread, and xunit's continuations wait for messages that nobody pumps.
+            // Else xunit's continuations wait in a WinForms context that nobody pumps.
             WindowsFormsSynchronizationContext.AutoInstall = false;
         }
 
