@@ -259,7 +259,7 @@ namespace uniUIDelegate
         /// Hiding a panel also hides every control inside it. Their own Visible settings are kept
         /// and take effect again when the panel is shown.
         /// </summary>
-        static void DelegatePanelxVisible(Panel panel, bool control)
+        static void DelegatePanelVisible(Panel panel, bool control)
         {
             panel.Visible = control;
         }
@@ -267,7 +267,7 @@ namespace uniUIDelegate
         {
             try
             {
-                delegatePanelControl deleg = DelegatePanelxVisible;
+                delegatePanelControl deleg = DelegatePanelVisible;
                 form.Invoke(deleg, panel, control);
             }
             catch { }
