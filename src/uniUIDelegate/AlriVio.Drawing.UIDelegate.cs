@@ -12,7 +12,7 @@ namespace uniUIDelegate
     /// </summary>
     public class UIDelegate
     {
-        #region Deletate type list
+        #region Delegate type list
         /// <summary>
         /// Delegate types list
         /// </summary>
